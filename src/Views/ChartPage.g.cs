@@ -7,7 +7,7 @@ namespace ExpenseTracker.Views
     ///
     /// ChartPage
     ///
-    public sealed class ChartPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
+    public sealed partial class ChartPage : global::Microsoft.UI.Xaml.Controls.Page, global::Microsoft.UI.Xaml.Markup.IComponentConnector
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 1.0.0.0")]
         private global::Microsoft.UI.Xaml.Controls.ScrollViewer ContentArea;
@@ -27,69 +27,6 @@ namespace ExpenseTracker.Views
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 1.0.0.0")]
         private IChartPage_Bindings Bindings;
-
-        /// <summary>
-        /// ViewModel
-        /// </summary>
-        public global::ExpenseTracker.ViewModels.ChartViewModel ViewModel
-        {
-            get;
-        }
-        /// <summary>
-        /// ChartPage
-        /// </summary>
-        public ChartPage()
-        {
-            ViewModel = App.GetService<ExpenseTracker.ViewModels.ChartViewModel>();
-            this.InitializeComponent();
-        }
-
-        // <summary>
-        //  Charts
-        // </summary>
-        private void Chart_Loaded(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
-        {
-            
-            // the theme of your app
-            var theme = ViewModel._theme.Theme;
-
-            
-            // if dark theme, then set the legend text color to white
-            if (theme == Microsoft.UI.Xaml.ElementTheme.Dark) {
-              var darkPaint = new LiveChartsCore.SkiaSharpView.Painting.SolidColorPaint
-              {
-                  Color = new SkiaSharp.SKColor((byte)255, (byte)255, (byte)255)
-              };
-
-              chart.LegendTextPaint = darkPaint;
-              pie_chart.LegendTextPaint = darkPaint;
-              doughnut_chart.LegendTextPaint = darkPaint;
-            }
-
-        }
-
-        // display or hide charts
-        private async void ChartPage_Loaded(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
-        {
-            var _storage = new ExpenseTracker.Helpers.ExpenseStorage();
-            var userExpenses = await _storage.GetUserExpenses();
-
-            if (userExpenses.Count() == 0)
-            {
-                charts.Visibility = Microsoft.UI.Xaml.Visibility.Collapsed;
-                NoExpenses_Alert.Visibility = Microsoft.UI.Xaml.Visibility.Visible;
-            }
-            else
-            {
-                charts.Visibility = Microsoft.UI.Xaml.Visibility.Visible;
-                NoExpenses_Alert.Visibility = Microsoft.UI.Xaml.Visibility.Collapsed;
-            }
-        }
-
-        private void NewExpense_Click(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
-        {
-            Frame.Navigate(typeof(NewExpensePage));
-        }
 
         /// <summary>
         /// InitializeComponent

@@ -1,0 +1,8 @@
+namespace ExpenseTracker.Behaviors;
+
+public enum NavigationViewHeaderMode
+{
+    Always,
+    Never,
+    Minimal
+}

@@ -1,0 +1,6 @@
+namespace ExpenseTracker.Contracts.Services;
+
+public interface IPageService
+{
+    Type GetPageType(string key);
+}

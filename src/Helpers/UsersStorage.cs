@@ -1,0 +1,43 @@
+using ExpenseTracker.Models;
+using Newtonsoft.Json;
+
+namespace ExpenseTracker.Helpers;
+
+/// <summary>
+/// All users share the file "users" beside ExpenseStorage's "expenses", in the same form: Base64
+/// text of encrypted JSON.
+/// </summary>
+public class UsersStorage
+{
+    private string GetUsersFile()
+    {
+        var appFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Expense Tracker");
+        Directory.CreateDirectory(appFolder);
+        return Path.Combine(appFolder, "users");
+    }
+
+    /// <summary>
+    /// Returns an empty list when the file is missing or cannot be read, decrypted or parsed.
+    /// </summary>
+    public async Task<List<User>> GetUsers()
+    {
+        try
+        {
+            var usersFile = GetUsersFile();
+            if (File.Exists(usersFile))
+            {
+                var encryptedBytes = Convert.FromBase64String(await File.ReadAllTextAsync(usersFile));
+                return JsonConvert.DeserializeObject<List<User>>(new EncryptionHelper().Decrypt(encryptedBytes)) ?? new List<User>();
+            }
+        }
+        catch { }
+
+        return new List<User>();
+    }
+
+    public async Task UpdateUsers(List<User> users)
+    {
+        var encryptedBytes = new EncryptionHelper().Encrypt(JsonConvert.SerializeObject(users));
+        await File.WriteAllTextAsync(GetUsersFile(), Convert.ToBase64String(encryptedBytes));
+    }
+}

@@ -1,0 +1,9 @@
+namespace ExpenseTracker.Models;
+
+public enum Categories
+{
+    Home,
+    Education,
+    Food,
+    Transport
+}

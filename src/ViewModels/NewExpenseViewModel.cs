@@ -1,0 +1,5 @@
+namespace ExpenseTracker.ViewModels;
+
+public class NewExpenseViewModel : ExpenseChoicesViewModel
+{
+}

@@ -1,0 +1,7 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace ExpenseTracker.ViewModels;
+
+public class RegisterViewModel : ObservableRecipient
+{
+}
