@@ -38,15 +38,8 @@ public class LocalSettingsService : ILocalSettingsService
         await File.WriteAllTextAsync(_settingsFile, JsonConvert.SerializeObject(settings));
     }
 
-    private async Task<Dictionary<string, string>> GetSettingsAsync()
-    {
-        if (_settings == null)
-        {
-            _settings = File.Exists(_settingsFile)
-                ? JsonConvert.DeserializeObject<Dictionary<string, string>>(await File.ReadAllTextAsync(_settingsFile))
-                : null;
-            _settings ??= new Dictionary<string, string>();
-        }
-        return _settings;
-    }
+    private async Task<Dictionary<string, string>> GetSettingsAsync() =>
+        _settings ??= File.Exists(_settingsFile)
+            ? JsonConvert.DeserializeObject<Dictionary<string, string>>(await File.ReadAllTextAsync(_settingsFile)) ?? new()
+            : new();
 }
