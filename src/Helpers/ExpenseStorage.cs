@@ -45,8 +45,8 @@ public class ExpenseStorage
 
 
     /// <summary>
-    /// Returns an empty list when the file is missing or when reading, Base64 decoding, decryption
-    /// or JSON parsing fails. Callers cannot tell these cases apart.
+    /// Returns an empty list when the file is missing. When reading, Base64 decoding, decryption or
+    /// JSON parsing fails, it throws, so that no caller writes an empty list over the file.
     /// </summary>
     public async Task<List<Expense>> GetAllExpenses()
     {
@@ -71,7 +71,7 @@ public class ExpenseStorage
                 }
             }
         }
-        catch { }
+        catch (FileNotFoundException) { }
 
         return expenses;
     }
@@ -98,7 +98,14 @@ public class ExpenseStorage
 
     public async Task<List<Expense>> GetUserExpenses()
     {
-        var expenses = await GetAllExpenses();
+        var expenses = new List<Expense>();
+        try
+        {
+            expenses = await GetAllExpenses();
+        }
+        // Pages show a file that cannot be read as holding no entries; only writers stop at it.
+        catch { }
+
         var authService = LoginService.Instance;
         var username = authService.Username;
         // Only the current login's entries are returned, and other users' entries stay in the

@@ -17,7 +17,8 @@ public class UsersStorage
     }
 
     /// <summary>
-    /// Returns an empty list when the file is missing or cannot be read, decrypted or parsed.
+    /// Returns an empty list when the file is missing, and throws when it cannot be read, decrypted
+    /// or parsed, so that no caller writes a list without the stored users over it.
     /// </summary>
     public async Task<List<User>> GetUsers()
     {
@@ -30,7 +31,7 @@ public class UsersStorage
                 return JsonConvert.DeserializeObject<List<User>>(new EncryptionHelper().Decrypt(encryptedBytes)) ?? new List<User>();
             }
         }
-        catch { }
+        catch (FileNotFoundException) { }
 
         return new List<User>();
     }

@@ -46,7 +46,7 @@ public sealed partial class AccountPage : Page
             {
                 LoginService loginService = LoginService.Instance;
 
-                users.Where(u => u.Username == loginService.Username).First().Password = password;
+                users.Where(u => u.Username == loginService.Username).First().Password = PasswordHasher.Hash(password);
 
                 await userStorage.UpdateUsers(users);
                 ContentDialog removalDialog = new ContentDialog
@@ -158,7 +158,10 @@ public sealed partial class AccountPage : Page
         }
         catch
         {
-
+            // The open dialog becomes the failure message, so the user can close it.
+            deletionDialog.Title = "Failed to delete account!";
+            deletionDialog.Content = "Please try again later.";
+            deletionDialog.CloseButtonText = "Close";
         }
     }
 }

@@ -68,7 +68,7 @@ public sealed partial class LoginPage : Page
     private bool ValidatePassword(string username, string password, List<User> users)
     {
         User user = users.Find(u => u.Username == username);
-        return user != null && user.Password == password;
+        return user != null && PasswordHasher.Verify(password, user.Password);
     }
 
     private void username_focus(object sender, RoutedEventArgs e) => username.Focus(FocusState.Programmatic);

@@ -34,11 +34,12 @@ public sealed partial class MyExpensesPage : Page
 
         if (read_in)
         {
-            // The edited value is already on the bound Expense, so the whole object is written to
-            // storage as it stands.
+            // The grid writes the edited value to the bound Expense only after this event, so the
+            // save waits for the UI thread to finish the edit, then writes the whole object.
             Expense? expense = e.Row.DataContext as Expense;
             if (expense != null)
             {
+                await Task.Yield();
                 ExpenseStorage storage = new ExpenseStorage();
                 await storage.UpdateExpense(expense);
                 return;

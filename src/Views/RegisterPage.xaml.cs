@@ -42,7 +42,7 @@ public sealed partial class RegisterPage : Page
         {
             User user = new User();
             user.Username = username;
-            user.Password = password;
+            user.Password = PasswordHasher.Hash(password);
             users.Add(user);
             await storage.UpdateUsers(users);
             ContentDialog successLogin = new ContentDialog()

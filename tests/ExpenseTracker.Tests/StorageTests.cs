@@ -25,16 +25,20 @@ public class StorageTests : TempHome
     }
 
     [Fact]
-    public async Task MissingOrUnreadableFilesReadAsEmptyLists()
+    public async Task MissingFilesReadAsEmptyListsAndUnreadableOnesAreNotWrittenOver()
     {
         Assert.Empty(await new UsersStorage().GetUsers());
         Assert.Empty(await new ExpenseStorage().GetAllExpenses());
 
         Directory.CreateDirectory(AppFolder);
+        var expensesFile = Path.Combine(AppFolder, "expenses");
+        var unreadable = Convert.ToBase64String(new byte[32]);
         await File.WriteAllTextAsync(Path.Combine(AppFolder, "users"), "[{\"Username\":\"alice\"}]");
-        await File.WriteAllTextAsync(Path.Combine(AppFolder, "expenses"), Convert.ToBase64String(new byte[32]));
-        Assert.Empty(await new UsersStorage().GetUsers());
-        Assert.Empty(await new ExpenseStorage().GetAllExpenses());
+        await File.WriteAllTextAsync(expensesFile, unreadable);
+        await Assert.ThrowsAnyAsync<Exception>(() => new UsersStorage().GetUsers());
+        await Assert.ThrowsAnyAsync<Exception>(() => new ExpenseStorage().AddNewExpense(NewExpense("Rent")));
+        Assert.Equal(unreadable, await File.ReadAllTextAsync(expensesFile));
+        Assert.Empty(await new ExpenseStorage().GetUserExpenses());
     }
 
     [Fact]
