@@ -17,14 +17,14 @@ namespace ExpenseTracker.Helpers;
 /// </summary>
 public class ExpenseStorage
 {
-    private string GetDocumentsFolderPath()
+    private static string GetDocumentsFolderPath()
     {
         return System.Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
     }
 
 
 
-    private string GetAppDirectory()
+    internal static string GetAppDirectory()
     {
         var documentsFolder = GetDocumentsFolderPath();
         var appFolder = Path.Combine(documentsFolder, "Expense Tracker");

@@ -11,9 +11,7 @@ public class UsersStorage
 {
     private string GetUsersFile()
     {
-        var appFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Expense Tracker");
-        Directory.CreateDirectory(appFolder);
-        return Path.Combine(appFolder, "users");
+        return Path.Combine(ExpenseStorage.GetAppDirectory(), "users");
     }
 
     /// <summary>
