@@ -24,7 +24,7 @@ public sealed partial class NewExpensePage : Page
         var expense = new Expense
         {
             Title = title.Text,
-            Category = (Categories)cateogory.SelectedItem,
+            Category = (Categories)category.SelectedItem,
             Month = (Months)month.SelectedItem,
             Cost = (float)cost.Value,
             Payment = (string)payment.SelectedItem,
