@@ -24,15 +24,15 @@ public sealed partial class MyExpensesPage : Page
     private async void Expense_Edited(object sender, CommunityToolkit.WinUI.UI.Controls.DataGridCellEditEndingEventArgs e)
     {
         // Title cannot be empty.
-        bool read_in = true;
+        bool isValid = true;
         // Only the Title column is checked; a blank or whitespace-only title cancels the edit
         // instead of saving it.
         if (e.Column.Header as string == "Title" && ((TextBox)e.EditingElement).Text.Trim().Count() == 0)
         {
-            read_in = false;
+            isValid = false;
         }
 
-        if (read_in)
+        if (isValid)
         {
             // The grid writes the edited value to the bound Expense only after this event, so the
             // save waits for the UI thread to finish the edit, then writes the whole object.
@@ -81,12 +81,12 @@ public sealed partial class MyExpensesPage : Page
     // Reload page.
     private void ReloadPage()
     {
-        Page info = this.Frame.Content as Page;
-        if (info != null)
+        Page currentPage = this.Frame.Content as Page;
+        if (currentPage != null)
         {
             // Navigating to the type of the current page builds a new page and view model, which
             // reloads the data.
-            this.Frame.Navigate(info.GetType());
+            this.Frame.Navigate(currentPage.GetType());
         }
     }
     // Filter/Sort Pane ************************************************
@@ -167,7 +167,7 @@ public sealed partial class MyExpensesPage : Page
     private void table_sorting(object sender, CommunityToolkit.WinUI.UI.Controls.DataGridColumnEventArgs e)
     {
         // Extract the field specified by column header 
-        var col = typeof(Expense).GetProperty((string)e.Column.Header);
+        var property = typeof(Expense).GetProperty((string)e.Column.Header);
 
         // Sort by ascending when unsorted or currently descending
         if(e.Column.SortDirection == null || e.Column.SortDirection == CommunityToolkit.WinUI.UI.Controls.DataGridSortDirection.Descending)
@@ -175,7 +175,7 @@ public sealed partial class MyExpensesPage : Page
             // The sort key is read by reflection from the property whose name equals the column
             // header, so a header that is not an Expense property name gives null keys and leaves
             // the order unchanged.
-            List<Expense> sortedcopy = ViewModel.Expenses.OrderBy(c => col?.GetValue(c)).ToList();
+            List<Expense> sortedcopy = ViewModel.Expenses.OrderBy(c => property?.GetValue(c)).ToList();
 
             // The collection is cleared and refilled instead of replaced, so the grid's binding to
             // ViewModel.Expenses stays on the same instance.
@@ -191,7 +191,7 @@ public sealed partial class MyExpensesPage : Page
         // Sort by descending
         else
         {
-            List<Expense> sortedcopy = ViewModel.Expenses.OrderByDescending(c => col?.GetValue(c)).ToList();
+            List<Expense> sortedcopy = ViewModel.Expenses.OrderByDescending(c => property?.GetValue(c)).ToList();
 
             ViewModel.Expenses.Clear(); // newly sorted
             foreach (Expense expense in sortedcopy)
@@ -228,7 +228,7 @@ public sealed partial class MyExpensesPage : Page
         ContentDialog resultDialog = new ContentDialog();
         resultDialog.XamlRoot = this.XamlRoot;
         resultDialog.Style = Application.Current.Resources["DefaultContentDialogStyle"] as Style;
-        resultDialog.Title = result ?? "";
+        resultDialog.Title = result;
         resultDialog.CloseButtonText = "Close";
         resultDialog.DefaultButton = ContentDialogButton.Close;
 
@@ -257,7 +257,7 @@ public sealed partial class MyExpensesPage : Page
         ContentDialog resultDialog = new ContentDialog();
         resultDialog.XamlRoot = this.XamlRoot;
         resultDialog.Style = Application.Current.Resources["DefaultContentDialogStyle"] as Style;
-        resultDialog.Title = result ?? "";
+        resultDialog.Title = result;
         resultDialog.CloseButtonText = "Close";
         resultDialog.DefaultButton = ContentDialogButton.Close;
 
