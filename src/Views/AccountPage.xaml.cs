@@ -49,34 +49,32 @@ public sealed partial class AccountPage : Page
                 users.Where(u => u.Username == loginService.Username).First().Password = PasswordHasher.Hash(password);
 
                 await userStorage.UpdateUsers(users);
-                ContentDialog removalDialog = new ContentDialog
+                ContentDialog passwordDialog = new ContentDialog
                 {
                     XamlRoot = this.XamlRoot,
                     Style = Application.Current.Resources["DefaultContentDialogStyle"] as Style,
                     Title = "Password updated successfully!",
                     CloseButtonText = "Close",
                     DefaultButton = ContentDialogButton.Close,
-                    Content = $"Please use your new password the next time you login."
+                    Content = "Please use your new password the next time you login."
                 };
-                await removalDialog.ShowAsync();
+                await passwordDialog.ShowAsync();
 
                 this.password.Password = string.Empty;
             }
-
-            userStorage = null;
         }
         catch
         {
-            ContentDialog removalDialog = new ContentDialog
+            ContentDialog passwordDialog = new ContentDialog
             {
                 XamlRoot = this.XamlRoot,
                 Style = Application.Current.Resources["DefaultContentDialogStyle"] as Style,
                 Title = "Failed to update password!",
                 CloseButtonText = "Close",
                 DefaultButton = ContentDialogButton.Close,
-                Content = $"Please try again later or create a new account."
+                Content = "Please try again later or create a new account."
             };
-            await removalDialog.ShowAsync();
+            await passwordDialog.ShowAsync();
         }
     }
     private bool ValidatePassword(string password)
@@ -97,7 +95,7 @@ public sealed partial class AccountPage : Page
     {
         try
         {
-            string DeletionConfirmationText = "This action is irreversible.\r\n\r\nAll your data will be deleted. Please make sure you've a backup." ;
+            string deletionConfirmationText = "This action is irreversible.\r\n\r\nAll your data will be deleted. Please make sure you've a backup." ;
 
             ContentDialog confirmDeletionDialog = new ContentDialog
             {
@@ -107,7 +105,7 @@ public sealed partial class AccountPage : Page
                 PrimaryButtonText = "Yes, delete my account",
                 CloseButtonText = "Cancel",
                 DefaultButton = ContentDialogButton.Primary,
-                Content = $"{DeletionConfirmationText}"
+                Content = deletionConfirmationText
             };
 
             if (await confirmDeletionDialog.ShowAsync() == ContentDialogResult.Primary)
@@ -116,7 +114,7 @@ public sealed partial class AccountPage : Page
                 await DeleteAccount();
             }
         }
-        catch (Exception ex)
+        catch
         {
         }
     }
