@@ -103,6 +103,6 @@ public sealed partial class LoginPage : Page
             DefaultButton = ContentDialogButton.Close
         };
 
-        var result = await deleteAccountDialog.ShowAsync();
+        await deleteAccountDialog.ShowAsync();
     }
 }
