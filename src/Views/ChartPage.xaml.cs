@@ -1,29 +1,26 @@
+using ExpenseTracker.Helpers;
+using ExpenseTracker.ViewModels;
+using LiveChartsCore.SkiaSharpView.Painting;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using SkiaSharp;
 
 namespace ExpenseTracker.Views;
 
 public sealed partial class ChartPage : Page
 {
-    /// <summary>
-    /// ViewModel
-    /// </summary>
-    public global::ExpenseTracker.ViewModels.ChartViewModel ViewModel
+    public ChartViewModel ViewModel
     {
         get;
     }
-    /// <summary>
-    /// ChartPage
-    /// </summary>
+
     public ChartPage()
     {
-        ViewModel = App.GetService<ExpenseTracker.ViewModels.ChartViewModel>();
+        ViewModel = App.GetService<ChartViewModel>();
         this.InitializeComponent();
     }
 
-    // <summary>
-    //  Charts
-    // </summary>
-    private void Chart_Loaded(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
+    private void Chart_Loaded(object sender, RoutedEventArgs e)
     {
         
         // the theme of your app
@@ -31,10 +28,10 @@ public sealed partial class ChartPage : Page
 
         
         // if dark theme, then set the legend text color to white
-        if (theme == Microsoft.UI.Xaml.ElementTheme.Dark) {
-          var darkPaint = new LiveChartsCore.SkiaSharpView.Painting.SolidColorPaint
+        if (theme == ElementTheme.Dark) {
+          var darkPaint = new SolidColorPaint
           {
-              Color = new SkiaSharp.SKColor((byte)255, (byte)255, (byte)255)
+              Color = SKColors.White
           };
 
           chart.LegendTextPaint = darkPaint;
@@ -45,24 +42,24 @@ public sealed partial class ChartPage : Page
     }
 
     // display or hide charts
-    private async void ChartPage_Loaded(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
+    private async void ChartPage_Loaded(object sender, RoutedEventArgs e)
     {
-        var _storage = new ExpenseTracker.Helpers.ExpenseStorage();
-        var userExpenses = await _storage.GetUserExpenses();
+        var storage = new ExpenseStorage();
+        var userExpenses = await storage.GetUserExpenses();
 
         if (userExpenses.Count() == 0)
         {
-            charts.Visibility = Microsoft.UI.Xaml.Visibility.Collapsed;
-            NoExpenses_Alert.Visibility = Microsoft.UI.Xaml.Visibility.Visible;
+            charts.Visibility = Visibility.Collapsed;
+            NoExpenses_Alert.Visibility = Visibility.Visible;
         }
         else
         {
-            charts.Visibility = Microsoft.UI.Xaml.Visibility.Visible;
-            NoExpenses_Alert.Visibility = Microsoft.UI.Xaml.Visibility.Collapsed;
+            charts.Visibility = Visibility.Visible;
+            NoExpenses_Alert.Visibility = Visibility.Collapsed;
         }
     }
 
-    private void NewExpense_Click(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
+    private void NewExpense_Click(object sender, RoutedEventArgs e)
     {
         Frame.Navigate(typeof(NewExpensePage));
     }
