@@ -74,7 +74,7 @@ namespace ExpenseTracker.Views
                 LiveCharts.Configure(c => c.AddDarkTheme());
                 chart.LegendTextPaint = new SolidColorPaint
                 {
-                    Color = new SKColor(255, 255, 255)
+                    Color = SKColors.White
                 };
             }
         }
