@@ -14,14 +14,14 @@ namespace ExpenseTracker.ViewModels;
 public class ChartViewModel : ObservableRecipient, INavigationAware
 {
     // Public because ChartPage.Chart_Loaded reads the theme through it.
-    public IThemeSelectorService _theme;
+    public IThemeSelectorService ThemeSelector;
 
     // Read off the UI thread, since ChartPage binds the totals through Task.Result.
     private readonly Task<List<Expense>> _expenses = Task.Run(() => new ExpenseStorage().GetUserExpenses());
 
     public ChartViewModel(IThemeSelectorService themeSelectorService)
     {
-        _theme = themeSelectorService;
+        ThemeSelector = themeSelectorService;
         var formatter = new NumberFormatter();
         TotalExpenses = _expenses.ContinueWith(expenses => formatter.IntToString(expenses.Result.Count));
         TotalCost = _expenses.ContinueWith(expenses => formatter.FloatToString(expenses.Result.Sum(e => e.Cost)));

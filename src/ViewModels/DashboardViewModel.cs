@@ -11,11 +11,11 @@ namespace ExpenseTracker.ViewModels;
 public class DashboardViewModel : ObservableRecipient, INavigationAware
 {
     // Public because DashboardPage.Chart_Loaded reads the theme through it.
-    public IThemeSelectorService _theme;
+    public IThemeSelectorService ThemeSelector;
 
     public DashboardViewModel(IThemeSelectorService themeSelectorService)
     {
-        _theme = themeSelectorService;
+        ThemeSelector = themeSelectorService;
     }
 
     public ObservableCollection<ISeries> Series { get; } = new();

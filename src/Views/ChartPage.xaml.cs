@@ -24,7 +24,7 @@ public sealed partial class ChartPage : Page
     {
         
         // the theme of your app
-        var theme = ViewModel._theme.Theme;
+        var theme = ViewModel.ThemeSelector.Theme;
 
         
         // if dark theme, then set the legend text color to white

@@ -67,7 +67,7 @@ namespace ExpenseTracker.Views
 
         private void Chart_Loaded(object sender, RoutedEventArgs e)
         {
-            if (ViewModel._theme.Theme == ElementTheme.Dark)
+            if (ViewModel.ThemeSelector.Theme == ElementTheme.Dark)
             {
                 // LiveCharts.Configure changes global settings, so charts created afterwards also
                 // get the dark theme.
