@@ -19,7 +19,7 @@ public class ExpenseStorage
 {
     private static string GetDocumentsFolderPath()
     {
-        return System.Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+        return Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
     }
 
 
